@@ -1,0 +1,5 @@
+namespace Ixtetor.Vcp.Batching.MongoDB;
+
+public interface IVcpBatchingMongoDbContext
+{
+}

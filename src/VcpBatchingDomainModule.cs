@@ -1,0 +1,7 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace Ixtetor.Vcp.Batching;
+
+public class VcpBatchingDomainModule : VcpModule
+{
+}
